@@ -1,0 +1,10 @@
+using Android.Content;
+using Android.Support.V7.Widget;
+
+namespace Com.Zalrotra.Recyclerviewtools
+{
+    public partial class RecyclerViewTools
+    {
+
+    }
+}

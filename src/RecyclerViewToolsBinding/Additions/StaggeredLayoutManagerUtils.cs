@@ -1,0 +1,7 @@
+namespace Com.Zalrotra.Recyclerviewtools
+{
+    public partial class StaggeredLayoutManagerUtils
+    {
+
+    }
+}
