@@ -276,6 +276,23 @@ namespace Com.Zalrotra.Recyclerviewtools.Adapter {
 #pragma warning restore 0169
 
 		static IntPtr id_addFooter_Landroid_view_View_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='WrapAdapter']/method[@name='addFooter' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
+		[Register ("addFooter", "(Landroid/view/View;)V", "GetAddFooter_Landroid_view_View_Handler")]
+		public virtual unsafe void AddFooter (global::Android.Views.View p0)
+		{
+			if (id_addFooter_Landroid_view_View_ == IntPtr.Zero)
+				id_addFooter_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "addFooter", "(Landroid/view/View;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addFooter_Landroid_view_View_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addFooter", "(Landroid/view/View;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_addHeader_Landroid_view_View_;
 #pragma warning disable 0169
@@ -295,6 +312,23 @@ namespace Com.Zalrotra.Recyclerviewtools.Adapter {
 #pragma warning restore 0169
 
 		static IntPtr id_addHeader_Landroid_view_View_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='WrapAdapter']/method[@name='addHeader' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
+		[Register ("addHeader", "(Landroid/view/View;)V", "GetAddHeader_Landroid_view_View_Handler")]
+		public virtual unsafe void AddHeader (global::Android.Views.View p0)
+		{
+			if (id_addHeader_Landroid_view_View_ == IntPtr.Zero)
+				id_addHeader_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "addHeader", "(Landroid/view/View;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addHeader_Landroid_view_View_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addHeader", "(Landroid/view/View;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_createSpanSizeLookup_Landroid_support_v7_widget_GridLayoutManager_SpanSizeLookup_I;
 #pragma warning disable 0169
@@ -315,6 +349,24 @@ namespace Com.Zalrotra.Recyclerviewtools.Adapter {
 #pragma warning restore 0169
 
 		static IntPtr id_createSpanSizeLookup_Landroid_support_v7_widget_GridLayoutManager_SpanSizeLookup_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='WrapAdapter']/method[@name='createSpanSizeLookup' and count(parameter)=2 and parameter[1][@type='android.support.v7.widget.GridLayoutManager.SpanSizeLookup'] and parameter[2][@type='int']]"
+		[Register ("createSpanSizeLookup", "(Landroid/support/v7/widget/GridLayoutManager$SpanSizeLookup;I)Landroid/support/v7/widget/GridLayoutManager$SpanSizeLookup;", "GetCreateSpanSizeLookup_Landroid_support_v7_widget_GridLayoutManager_SpanSizeLookup_IHandler")]
+		public virtual unsafe global::Android.Support.V7.Widget.GridLayoutManager.SpanSizeLookup CreateSpanSizeLookup (global::Android.Support.V7.Widget.GridLayoutManager.SpanSizeLookup p0, int p1)
+		{
+			if (id_createSpanSizeLookup_Landroid_support_v7_widget_GridLayoutManager_SpanSizeLookup_I == IntPtr.Zero)
+				id_createSpanSizeLookup_Landroid_support_v7_widget_GridLayoutManager_SpanSizeLookup_I = JNIEnv.GetMethodID (class_ref, "createSpanSizeLookup", "(Landroid/support/v7/widget/GridLayoutManager$SpanSizeLookup;I)Landroid/support/v7/widget/GridLayoutManager$SpanSizeLookup;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.GridLayoutManager.SpanSizeLookup> (JNIEnv.CallObjectMethod (Handle, id_createSpanSizeLookup_Landroid_support_v7_widget_GridLayoutManager_SpanSizeLookup_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.GridLayoutManager.SpanSizeLookup> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createSpanSizeLookup", "(Landroid/support/v7/widget/GridLayoutManager$SpanSizeLookup;I)Landroid/support/v7/widget/GridLayoutManager$SpanSizeLookup;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_createSpanSizeLookup_I;
 #pragma warning disable 0169
@@ -333,6 +385,23 @@ namespace Com.Zalrotra.Recyclerviewtools.Adapter {
 #pragma warning restore 0169
 
 		static IntPtr id_createSpanSizeLookup_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='WrapAdapter']/method[@name='createSpanSizeLookup' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("createSpanSizeLookup", "(I)Landroid/support/v7/widget/GridLayoutManager$SpanSizeLookup;", "GetCreateSpanSizeLookup_IHandler")]
+		public virtual unsafe global::Android.Support.V7.Widget.GridLayoutManager.SpanSizeLookup CreateSpanSizeLookup (int p0)
+		{
+			if (id_createSpanSizeLookup_I == IntPtr.Zero)
+				id_createSpanSizeLookup_I = JNIEnv.GetMethodID (class_ref, "createSpanSizeLookup", "(I)Landroid/support/v7/widget/GridLayoutManager$SpanSizeLookup;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.GridLayoutManager.SpanSizeLookup> (JNIEnv.CallObjectMethod (Handle, id_createSpanSizeLookup_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.GridLayoutManager.SpanSizeLookup> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createSpanSizeLookup", "(I)Landroid/support/v7/widget/GridLayoutManager$SpanSizeLookup;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onBindViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_I;
 #pragma warning disable 0169
@@ -352,6 +421,24 @@ namespace Com.Zalrotra.Recyclerviewtools.Adapter {
 #pragma warning restore 0169
 
 		static IntPtr id_onBindViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='WrapAdapter']/method[@name='onBindViewHolder' and count(parameter)=2 and parameter[1][@type='android.support.v7.widget.RecyclerView.ViewHolder'] and parameter[2][@type='int']]"
+		[Register ("onBindViewHolder", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;I)V", "GetOnBindViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_IHandler")]
+		public override unsafe void OnBindViewHolder (global::Android.Support.V7.Widget.RecyclerView.ViewHolder p0, int p1)
+		{
+			if (id_onBindViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_I == IntPtr.Zero)
+				id_onBindViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_I = JNIEnv.GetMethodID (class_ref, "onBindViewHolder", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;I)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onBindViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onBindViewHolder", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onCreateViewHolder_Landroid_view_ViewGroup_I;
 #pragma warning disable 0169
@@ -372,6 +459,24 @@ namespace Com.Zalrotra.Recyclerviewtools.Adapter {
 #pragma warning restore 0169
 
 		static IntPtr id_onCreateViewHolder_Landroid_view_ViewGroup_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='WrapAdapter']/method[@name='onCreateViewHolder' and count(parameter)=2 and parameter[1][@type='android.view.ViewGroup'] and parameter[2][@type='int']]"
+		[Register ("onCreateViewHolder", "(Landroid/view/ViewGroup;I)Landroid/support/v7/widget/RecyclerView$ViewHolder;", "GetOnCreateViewHolder_Landroid_view_ViewGroup_IHandler")]
+		public override unsafe global::Android.Support.V7.Widget.RecyclerView.ViewHolder OnCreateViewHolder (global::Android.Views.ViewGroup p0, int p1)
+		{
+			if (id_onCreateViewHolder_Landroid_view_ViewGroup_I == IntPtr.Zero)
+				id_onCreateViewHolder_Landroid_view_ViewGroup_I = JNIEnv.GetMethodID (class_ref, "onCreateViewHolder", "(Landroid/view/ViewGroup;I)Landroid/support/v7/widget/RecyclerView$ViewHolder;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.RecyclerView.ViewHolder> (JNIEnv.CallObjectMethod (Handle, id_onCreateViewHolder_Landroid_view_ViewGroup_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.RecyclerView.ViewHolder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateViewHolder", "(Landroid/view/ViewGroup;I)Landroid/support/v7/widget/RecyclerView$ViewHolder;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_removeFooter_Landroid_view_View_Z;
 #pragma warning disable 0169
@@ -391,6 +496,24 @@ namespace Com.Zalrotra.Recyclerviewtools.Adapter {
 #pragma warning restore 0169
 
 		static IntPtr id_removeFooter_Landroid_view_View_Z;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='WrapAdapter']/method[@name='removeFooter' and count(parameter)=2 and parameter[1][@type='android.view.View'] and parameter[2][@type='boolean']]"
+		[Register ("removeFooter", "(Landroid/view/View;Z)V", "GetRemoveFooter_Landroid_view_View_ZHandler")]
+		public virtual unsafe void RemoveFooter (global::Android.Views.View p0, bool p1)
+		{
+			if (id_removeFooter_Landroid_view_View_Z == IntPtr.Zero)
+				id_removeFooter_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "removeFooter", "(Landroid/view/View;Z)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_removeFooter_Landroid_view_View_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeFooter", "(Landroid/view/View;Z)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_removeHeader_Landroid_view_View_Z;
 #pragma warning disable 0169
@@ -410,6 +533,24 @@ namespace Com.Zalrotra.Recyclerviewtools.Adapter {
 #pragma warning restore 0169
 
 		static IntPtr id_removeHeader_Landroid_view_View_Z;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='WrapAdapter']/method[@name='removeHeader' and count(parameter)=2 and parameter[1][@type='android.view.View'] and parameter[2][@type='boolean']]"
+		[Register ("removeHeader", "(Landroid/view/View;Z)V", "GetRemoveHeader_Landroid_view_View_ZHandler")]
+		public virtual unsafe void RemoveHeader (global::Android.Views.View p0, bool p1)
+		{
+			if (id_removeHeader_Landroid_view_View_Z == IntPtr.Zero)
+				id_removeHeader_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "removeHeader", "(Landroid/view/View;Z)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_removeHeader_Landroid_view_View_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeHeader", "(Landroid/view/View;Z)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setCustomView_Landroid_view_View_;
 #pragma warning disable 0169
@@ -429,6 +570,23 @@ namespace Com.Zalrotra.Recyclerviewtools.Adapter {
 #pragma warning restore 0169
 
 		static IntPtr id_setCustomView_Landroid_view_View_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='WrapAdapter']/method[@name='setCustomView' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
+		[Register ("setCustomView", "(Landroid/view/View;)V", "GetSetCustomView_Landroid_view_View_Handler")]
+		public virtual unsafe void SetCustomView (global::Android.Views.View p0)
+		{
+			if (id_setCustomView_Landroid_view_View_ == IntPtr.Zero)
+				id_setCustomView_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "setCustomView", "(Landroid/view/View;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setCustomView_Landroid_view_View_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCustomView", "(Landroid/view/View;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setCustomViewBehavior_I;
 #pragma warning disable 0169
@@ -447,6 +605,23 @@ namespace Com.Zalrotra.Recyclerviewtools.Adapter {
 #pragma warning restore 0169
 
 		static IntPtr id_setCustomViewBehavior_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='WrapAdapter']/method[@name='setCustomViewBehavior' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setCustomViewBehavior", "(I)V", "GetSetCustomViewBehavior_IHandler")]
+		public virtual unsafe void SetCustomViewBehavior (int p0)
+		{
+			if (id_setCustomViewBehavior_I == IntPtr.Zero)
+				id_setCustomViewBehavior_I = JNIEnv.GetMethodID (class_ref, "setCustomViewBehavior", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setCustomViewBehavior_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCustomViewBehavior", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setIsReverseOrder_Z;
 #pragma warning disable 0169
@@ -465,6 +640,23 @@ namespace Com.Zalrotra.Recyclerviewtools.Adapter {
 #pragma warning restore 0169
 
 		static IntPtr id_setIsReverseOrder_Z;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='WrapAdapter']/method[@name='setIsReverseOrder' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setIsReverseOrder", "(Z)V", "GetSetIsReverseOrder_ZHandler")]
+		public virtual unsafe void SetIsReverseOrder (bool p0)
+		{
+			if (id_setIsReverseOrder_Z == IntPtr.Zero)
+				id_setIsReverseOrder_Z = JNIEnv.GetMethodID (class_ref, "setIsReverseOrder", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setIsReverseOrder_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIsReverseOrder", "(Z)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setLogging_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='WrapAdapter']/method[@name='setLogging' and count(parameter)=1 and parameter[1][@type='boolean']]"
@@ -586,6 +778,34 @@ namespace Com.Zalrotra.Recyclerviewtools.Adapter {
 			}
 
 			static IntPtr id_ctor_Landroid_view_View_;
+
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='WrapAdapter.CustomViewHolder']/constructor[@name='WrapAdapter.CustomViewHolder' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
+			[Register (".ctor", "(Landroid/view/View;)V", "")]
+			public unsafe CustomViewHolder (global::Android.Views.View p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					if (((object) this).GetType () != ThresholdType) {
+						SetHandle (
+								JNIEnv.StartCreateInstance (((object) this).GetType (), "(Landroid/view/View;)V", __args),
+								JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_View_, __args);
+						return;
+					}
+
+					if (id_ctor_Landroid_view_View_ == IntPtr.Zero)
+						id_ctor_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/view/View;)V");
+					SetHandle (
+							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_view_View_, __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_View_, __args);
+				} finally {
+				}
+			}
 		}
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='WrapAdapter.HeaderFooterHolder']"
 		[global::Android.Runtime.Register ("com/zalrotra/recyclerviewtools/adapter/WrapAdapter$HeaderFooterHolder", DoNotGenerateAcw=true)]
@@ -611,6 +831,34 @@ namespace Com.Zalrotra.Recyclerviewtools.Adapter {
 			}
 
 			static IntPtr id_ctor_Landroid_view_View_;
+
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='WrapAdapter.HeaderFooterHolder']/constructor[@name='WrapAdapter.HeaderFooterHolder' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
+			[Register (".ctor", "(Landroid/view/View;)V", "")]
+			public unsafe HeaderFooterHolder (global::Android.Views.View p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					if (((object) this).GetType () != ThresholdType) {
+						SetHandle (
+								JNIEnv.StartCreateInstance (((object) this).GetType (), "(Landroid/view/View;)V", __args),
+								JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_View_, __args);
+						return;
+					}
+
+					if (id_ctor_Landroid_view_View_ == IntPtr.Zero)
+						id_ctor_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/view/View;)V");
+					SetHandle (
+							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_view_View_, __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_View_, __args);
+				} finally {
+				}
+			}
 		}
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='WrapAdapter.SectionSpanSizeLookup']"
 		[global::Android.Runtime.Register ("com/zalrotra/recyclerviewtools/adapter/WrapAdapter$SectionSpanSizeLookup", DoNotGenerateAcw=true)]
@@ -636,6 +884,19 @@ namespace Com.Zalrotra.Recyclerviewtools.Adapter {
 			}
 
 			static IntPtr id_getSpanSize_I;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='WrapAdapter.SectionSpanSizeLookup']/method[@name='getSpanSize' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("getSpanSize", "(I)I", "")]
+			public override sealed unsafe int GetSpanSize (int p0)
+			{
+				if (id_getSpanSize_I == IntPtr.Zero)
+					id_getSpanSize_I = JNIEnv.GetMethodID (class_ref, "getSpanSize", "(I)I");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					return JNIEnv.CallIntMethod (Handle, id_getSpanSize_I, __args);
+				} finally {
+				}
+			}
 		}
 	}
 }

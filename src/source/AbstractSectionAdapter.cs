@@ -83,6 +83,42 @@ namespace Com.Zalrotra.Recyclerviewtools.Adapter
 		static IntPtr id_getSectionId_I;
 		static IntPtr id_getSectionViewType_I;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='AbstractSectionAdapter']/method[@name='getSectionId' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("getSectionId", "(I)J", "GetGetSectionId_IHandler")]
+		public virtual unsafe long GetSectionId (int p0)
+		{
+			if (id_getSectionId_I == IntPtr.Zero)
+				id_getSectionId_I = JNIEnv.GetMethodID (class_ref, "getSectionId", "(I)J");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallLongMethod (Handle, id_getSectionId_I, __args);
+			else
+				return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSectionId", "(I)J"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zalrotra.recyclerviewtools.adapter']/class[@name='AbstractSectionAdapter']/method[@name='getSectionViewType' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("getSectionViewType", "(I)I", "GetGetSectionViewType_IHandler")]
+		public virtual unsafe int GetSectionViewType (int p0)
+		{
+			if (id_getSectionViewType_I == IntPtr.Zero)
+				id_getSectionViewType_I = JNIEnv.GetMethodID (class_ref, "getSectionViewType", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallIntMethod (Handle, id_getSectionViewType_I, __args);
+			else
+				return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSectionViewType", "(I)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getSectionCount;
 #pragma warning disable 0169
 		static Delegate GetGetSectionCountHandler ()
@@ -257,8 +293,58 @@ namespace Com.Zalrotra.Recyclerviewtools.Adapter
 		}
 
 		static IntPtr id_getSectionIndex_I;
+		[global::Android.Runtime.Register ("getSectionIndex", "(I)I", "GetGetSectionIndex_IHandler")]
+		public override unsafe int GetSectionIndex (int p0)
+		{
+			if (id_getSectionIndex_I == IntPtr.Zero)
+				id_getSectionIndex_I = JNIEnv.GetMethodID (class_ref, "getSectionIndex", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.CallIntMethod (Handle, id_getSectionIndex_I, __args);
+			} finally {
+			}
+		}
 		static IntPtr id_getSectionPosition_I;
+		[global::Android.Runtime.Register ("getSectionPosition", "(I)I", "GetGetSectionPosition_IHandler")]
+		public override unsafe int GetSectionPosition (int p0)
+		{
+			if (id_getSectionPosition_I == IntPtr.Zero)
+				id_getSectionPosition_I = JNIEnv.GetMethodID (class_ref, "getSectionPosition", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.CallIntMethod (Handle, id_getSectionPosition_I, __args);
+			} finally {
+			}
+		}
 		static IntPtr id_onBindSectionView_Landroid_support_v7_widget_RecyclerView_ViewHolder_I;
+		[global::Android.Runtime.Register ("onBindSectionView", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;I)V", "GetOnBindSectionView_Landroid_support_v7_widget_RecyclerView_ViewHolder_IHandler")]
+		public override unsafe void OnBindSectionView (global::Java.Lang.Object p0, int p1)
+		{
+			if (id_onBindSectionView_Landroid_support_v7_widget_RecyclerView_ViewHolder_I == IntPtr.Zero)
+				id_onBindSectionView_Landroid_support_v7_widget_RecyclerView_ViewHolder_I = JNIEnv.GetMethodID (class_ref, "onBindSectionView", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;I)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_onBindSectionView_Landroid_support_v7_widget_RecyclerView_ViewHolder_I, __args);
+			} finally {
+			}
+		}
 		static IntPtr id_onCreateSectionViewHolder_Landroid_view_ViewGroup_I;
+		[global::Android.Runtime.Register ("onCreateSectionViewHolder", "(Landroid/view/ViewGroup;I)Landroid/support/v7/widget/RecyclerView$ViewHolder;", "GetOnCreateSectionViewHolder_Landroid_view_ViewGroup_IHandler")]
+		public override unsafe global::Java.Lang.Object OnCreateSectionViewHolder (global::Android.Views.ViewGroup p0, int p1)
+		{
+			if (id_onCreateSectionViewHolder_Landroid_view_ViewGroup_I == IntPtr.Zero)
+				id_onCreateSectionViewHolder_Landroid_view_ViewGroup_I = JNIEnv.GetMethodID (class_ref, "onCreateSectionViewHolder", "(Landroid/view/ViewGroup;I)Landroid/support/v7/widget/RecyclerView$ViewHolder;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_onCreateSectionViewHolder_Landroid_view_ViewGroup_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 	}
 }

@@ -76,6 +76,14 @@ namespace Com.Zalrotra.Recyclerviewtools
 #pragma warning restore 0169
 
 			IntPtr id_onLoadMore_Landroid_support_v7_widget_RecyclerView_;
+			public unsafe void OnLoadMore (global::Android.Support.V7.Widget.RecyclerView p0)
+			{
+				if (id_onLoadMore_Landroid_support_v7_widget_RecyclerView_ == IntPtr.Zero)
+					id_onLoadMore_Landroid_support_v7_widget_RecyclerView_ = JNIEnv.GetMethodID (class_ref, "onLoadMore", "(Landroid/support/v7/widget/RecyclerView;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onLoadMore_Landroid_support_v7_widget_RecyclerView_, __args);
+			}
 		}
 
 		[Register ("mono/com/zalrotra/recyclerviewtools/LoadMoreOnScrollListener_ListenerImplementor")]

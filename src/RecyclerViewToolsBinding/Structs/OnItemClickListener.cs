@@ -80,6 +80,18 @@ namespace Com.Zalrotra.Recyclerviewtools
 #pragma warning restore 0169
 
 		IntPtr id_onItemClick_Landroid_support_v7_widget_RecyclerView_Landroid_view_View_IJLandroid_support_v7_widget_RecyclerView_ViewHolder_;
+		public unsafe void OnItemClick (global::Android.Support.V7.Widget.RecyclerView p0, global::Android.Views.View p1, int p2, long p3, global::Android.Support.V7.Widget.RecyclerView.ViewHolder p4)
+		{
+			if (id_onItemClick_Landroid_support_v7_widget_RecyclerView_Landroid_view_View_IJLandroid_support_v7_widget_RecyclerView_ViewHolder_ == IntPtr.Zero)
+				id_onItemClick_Landroid_support_v7_widget_RecyclerView_Landroid_view_View_IJLandroid_support_v7_widget_RecyclerView_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onItemClick", "(Landroid/support/v7/widget/RecyclerView;Landroid/view/View;IJLandroid/support/v7/widget/RecyclerView$ViewHolder;)V");
+			JValue* __args = stackalloc JValue [5];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			__args [4] = new JValue (p4);
+			JNIEnv.CallVoidMethod (Handle, id_onItemClick_Landroid_support_v7_widget_RecyclerView_Landroid_view_View_IJLandroid_support_v7_widget_RecyclerView_ViewHolder_, __args);
+		}
 	}
 
 	[Register ("mono/com/zalrotra/recyclerviewtools/OnItemClickListenerImplementor")]

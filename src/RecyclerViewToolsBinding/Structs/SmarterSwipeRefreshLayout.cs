@@ -31,6 +31,65 @@ namespace Com.Zalrotra.Recyclerviewtools
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
 #pragma warning restore 0169
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.zalrotra.recyclerviewtools']/class[@name='SmarterSwipeRefreshLayout']/constructor[@name='SmarterSwipeRefreshLayout' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe SmarterSwipeRefreshLayout (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () != typeof (SmarterSwipeRefreshLayout)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (((object) this).GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.zalrotra.recyclerviewtools']/class[@name='SmarterSwipeRefreshLayout']/constructor[@name='SmarterSwipeRefreshLayout' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+		public unsafe SmarterSwipeRefreshLayout (global::Android.Content.Context p0, global::Android.Util.IAttributeSet p1)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () != typeof (SmarterSwipeRefreshLayout)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (((object) this).GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args);
+			} finally {
+			}
+		}
+
 
 		static Delegate cb_onOffsetChanged_Landroid_support_design_widget_AppBarLayout_I;
 #pragma warning disable 0169
@@ -50,6 +109,24 @@ namespace Com.Zalrotra.Recyclerviewtools
 #pragma warning restore 0169
 
 		static IntPtr id_onOffsetChanged_Landroid_support_design_widget_AppBarLayout_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zalrotra.recyclerviewtools']/class[@name='SmarterSwipeRefreshLayout']/method[@name='onOffsetChanged' and count(parameter)=2 and parameter[1][@type='android.support.design.widget.AppBarLayout'] and parameter[2][@type='int']]"
+		[Register ("onOffsetChanged", "(Landroid/support/design/widget/AppBarLayout;I)V", "GetOnOffsetChanged_Landroid_support_design_widget_AppBarLayout_IHandler")]
+		public virtual unsafe void OnOffsetChanged (global::Android.Support.Design.Widget.AppBarLayout p0, int p1)
+		{
+			if (id_onOffsetChanged_Landroid_support_design_widget_AppBarLayout_I == IntPtr.Zero)
+				id_onOffsetChanged_Landroid_support_design_widget_AppBarLayout_I = JNIEnv.GetMethodID (class_ref, "onOffsetChanged", "(Landroid/support/design/widget/AppBarLayout;I)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onOffsetChanged_Landroid_support_design_widget_AppBarLayout_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onOffsetChanged", "(Landroid/support/design/widget/AppBarLayout;I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setTarget_Landroid_view_View_Landroid_support_design_widget_AppBarLayout_;
 #pragma warning disable 0169
@@ -70,5 +147,23 @@ namespace Com.Zalrotra.Recyclerviewtools
 #pragma warning restore 0169
 
 		static IntPtr id_setTarget_Landroid_view_View_Landroid_support_design_widget_AppBarLayout_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zalrotra.recyclerviewtools']/class[@name='SmarterSwipeRefreshLayout']/method[@name='setTarget' and count(parameter)=2 and parameter[1][@type='android.view.View'] and parameter[2][@type='android.support.design.widget.AppBarLayout']]"
+		[Register ("setTarget", "(Landroid/view/View;Landroid/support/design/widget/AppBarLayout;)V", "GetSetTarget_Landroid_view_View_Landroid_support_design_widget_AppBarLayout_Handler")]
+		public virtual unsafe void SetTarget (global::Android.Views.View p0, global::Android.Support.Design.Widget.AppBarLayout p1)
+		{
+			if (id_setTarget_Landroid_view_View_Landroid_support_design_widget_AppBarLayout_ == IntPtr.Zero)
+				id_setTarget_Landroid_view_View_Landroid_support_design_widget_AppBarLayout_ = JNIEnv.GetMethodID (class_ref, "setTarget", "(Landroid/view/View;Landroid/support/design/widget/AppBarLayout;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTarget_Landroid_view_View_Landroid_support_design_widget_AppBarLayout_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTarget", "(Landroid/view/View;Landroid/support/design/widget/AppBarLayout;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

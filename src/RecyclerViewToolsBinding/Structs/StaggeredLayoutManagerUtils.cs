@@ -57,5 +57,20 @@ namespace Com.Zalrotra.Recyclerviewtools
 #pragma warning disable 0169
 		static IntPtr id_onItemChanged_Landroid_support_v7_widget_RecyclerView_I;
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zalrotra.recyclerviewtools']/class[@name='StaggeredLayoutManagerUtils']/method[@name='onItemChanged' and count(parameter)=2 and parameter[1][@type='android.support.v7.widget.RecyclerView'] and parameter[2][@type='int']]"
+		[Register ("onItemChanged", "(Landroid/support/v7/widget/RecyclerView;I)V", "")]
+		public static unsafe void OnItemChanged (global::Android.Support.V7.Widget.RecyclerView p0, int p1)
+		{
+			if (id_onItemChanged_Landroid_support_v7_widget_RecyclerView_I == IntPtr.Zero)
+				id_onItemChanged_Landroid_support_v7_widget_RecyclerView_I = JNIEnv.GetStaticMethodID (class_ref, "onItemChanged", "(Landroid/support/v7/widget/RecyclerView;I)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_onItemChanged_Landroid_support_v7_widget_RecyclerView_I, __args);
+			} finally {
+			}
+		}
 	}
 }
