@@ -45,6 +45,26 @@ namespace RecyclerViewToolsBinding.Tests
 		public override void OnBindViewHolder (RecyclerView.ViewHolder holder, int position) => ((Row) holder.ItemView).Text = $"item {position}";
 	}
 
+	// a SimpleSectionAdapter as an app writes it: each section row shows its view type and index
+	class Sections : Com.Zalrotra.Recyclerviewtools.Adapter.SimpleSectionAdapter
+	{
+		public Sections (params int[] positions) : base (positions) { }
+
+		public override Java.Lang.Object OnCreateSectionViewHolder (ViewGroup parent, int viewType) => new Holder (new Row ($"type {viewType}"));
+
+		public override void OnBindSectionView (Java.Lang.Object holder, int index) => ((Row) ((Holder) holder).ItemView).Text += $" section {index}";
+	}
+
+	// what an adapter tells its observers
+	class Changes : RecyclerView.AdapterDataObserver
+	{
+		public readonly List<string> Seen = new ();
+
+		public override void OnChanged () => Seen.Add ("changed");
+
+		public override void OnItemRangeRemoved (int positionStart, int itemCount) => Seen.Add ($"removed {positionStart}");
+	}
+
 	static class App
 	{
 		public static readonly Context Context = new Context ();
