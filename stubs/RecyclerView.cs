@@ -115,7 +115,7 @@ namespace Android.Support.V7.Widget
 				rows [group].Add (position);
 			}
 			var made = new Dictionary<int, ViewHolder[]> ();
-			ViewHolder[] Row (int row) => made.TryGetValue (row, out var holders) ? holders : made [row] = rows [row].Select (Make).ToArray ();
+			ViewHolder[] Row (int row) => made.TryGetValue (row, out var known) ? known : made [row] = rows [row].Select (Make).ToArray ();
 			int Tall (int row) => Row (row).Max (holder => holder.ItemView.Height);
 
 			anchorRow = Math.Clamp (anchorRow, 0, Math.Max (rows.Count - 1, 0));
