@@ -269,14 +269,17 @@ namespace Android.Runtime
 		internal static bool TryCallJava (IJavaObject self, string name, out object result, params object[] args)
 		{
 			var java = objects [self.Handle].Java;
-			var method = java is JavaSide ? java.GetType ().GetMethods ().FirstOrDefault (m => m.Name == name && m.GetParameters ().Length == args.Length) : null;
+			var method = java is JavaSide ? FindJavaMethod (java.GetType (), name, args.Length) : null;
 			result = method == null ? null : Run (method, java, args);
 			return method != null;
 		}
 
+		// a Java method is found by its name and how many arguments it takes
+		static MethodInfo FindJavaMethod (Type type, string name, int count) =>
+			type?.GetMethods ().FirstOrDefault (m => m.Name == name && m.GetParameters ().Length == count);
+
 		static MethodInfo JavaMethod (Type type, string name, int count) =>
-			type?.GetMethods ().FirstOrDefault (m => m.Name == name && m.GetParameters ().Length == count)
-				?? throw new MissingMethodException (type?.FullName ?? "java.lang.Object", name);
+			FindJavaMethod (type, name, count) ?? throw new MissingMethodException (type?.FullName ?? "java.lang.Object", name);
 
 		static object Run (MethodBase method, object target, object[] args)
 		{
