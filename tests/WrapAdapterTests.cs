@@ -150,6 +150,8 @@ namespace RecyclerViewToolsBinding.Tests
 
 			public override bool LruCacheEnabled () => Cached;
 
+			public override int SectionCount => base.SectionCount;
+
 			public override int GetSectionIndex (int position)
 			{
 				Asked++;

@@ -70,7 +70,11 @@ namespace Com.Zalrotra.Recyclerviewtools.Adapter
 				if (id_getSectionCount == IntPtr.Zero)
 					id_getSectionCount = JNIEnv.GetMethodID (class_ref, "getSectionCount", "()I");
 				try {
-					return JNIEnv.CallIntMethod  (Handle, id_getSectionCount);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_getSectionCount);
+					else
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSectionCount", "()I"));
 				} finally {
 				}
 			}
